@@ -908,8 +908,8 @@ namespace JalmeRel
 
                     mc.SubmitChanges();
                     scope.Complete();
-                    mc.Dispose();
                 }
+                mc.Dispose();
             }
             catch (Exception e)
             {
