@@ -419,7 +419,7 @@ namespace JalmeRel
                 {
                     List<ContactPersonFilter> filterls = mc.ContactPersonFilters.Where(table =>
                             table.idContPers == t.idContPers && table.idFilter == 3).ToList();
-                    if (filterls != null || filterls.Count() > 0)
+                    if (filterls != null && filterls.Count() > 0)
                     {
                         string gender;
                         try
