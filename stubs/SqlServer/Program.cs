@@ -91,7 +91,6 @@ static class Program
                         case 0x01: Execute(db, Encoding.Unicode.GetString(msg, Headers(msg), msg.Length - Headers(msg)), new List<(string, object)>(), o); break;
                         case 0x03: Rpc(db, msg, o); break;
                         case 0x0E: Transaction(db, msg, o); break;
-                        case 0x06: Done(o, 0x20, 0, 0); break;
                         default: throw new NotSupportedException("TDS message type " + type);
                     }
                 }
@@ -247,9 +246,7 @@ static class Program
                 o.Write(kinds[i] switch
                 {
                     "int" => new byte[] { 0x26, 4 },
-                    "bigint" => new byte[] { 0x26, 8 },
                     "bit" => new byte[] { 0x68, 1 },
-                    "float" => new byte[] { 0x6D, 8 },
                     "datetime" => new byte[] { 0x6F, 8 },
                     "money" => new byte[] { 0x6E, 8 },
                     "guid" => new byte[] { 0x24, 16 },
@@ -270,10 +267,8 @@ static class Program
     // The declared type of a column decides how it is sent; an expression without one is sent by
     // the SQLite type of its value.
     static string Kind(string declared) =>
-        declared.Contains("bigint") ? "bigint" :
         declared.Contains("int") ? "int" :
         declared == "bit" ? "bit" :
-        declared is "real" or "float" or "double" ? "float" :
         declared.Contains("date") ? "datetime" :
         declared is "decimal" or "numeric" or "money" or "smallmoney" ? "money" :
         declared == "uniqueidentifier" ? "guid" : "string";
@@ -289,9 +284,7 @@ static class Program
         switch (kind)
         {
             case "int": o.WriteByte(4); W32(o, Convert.ToInt32(value, Inv)); break;
-            case "bigint": o.WriteByte(8); W64(o, Convert.ToInt64(value, Inv)); break;
             case "bit": o.WriteByte(1); o.WriteByte((byte)(Convert.ToInt64(value, Inv) != 0 ? 1 : 0)); break;
-            case "float": o.WriteByte(8); o.Write(BitConverter.GetBytes(Convert.ToDouble(value, Inv))); break;
             case "datetime":
                 var date = DateTime.Parse(Convert.ToString(value, Inv), Inv);
                 o.WriteByte(8);
@@ -377,19 +370,12 @@ static class Program
                 case 0x68: // BITN
                     U8();
                     return U8() == 0 ? null : (long)U8();
-                case 0x6D: // FLTN
-                    U8();
-                    n = U8();
-                    return n == 0 ? null : n == 4 ? BitConverter.ToSingle(Bytes(4)) : BitConverter.ToDouble(Bytes(8));
                 case 0x24: // GUID
                     U8();
                     return U8() == 0 ? null : new Guid(Bytes(16)).ToString();
                 case 0x6F: // DATETIMN
                     U8();
-                    n = U8();
-                    if (n == 0) return null;
-                    var date = new DateTime(1900, 1, 1);
-                    return Date(n == 4 ? date.AddDays(U16()).AddMinutes(U16()) : date.AddDays(I32()).AddMilliseconds(I32() / 0.3));
+                    return U8() == 0 ? null : Date(new DateTime(1900, 1, 1).AddDays(I32()).AddMilliseconds(I32() / 0.3));
                 case 0x28: // DATEN
                     return U8() == 0 ? null : Date(new DateTime(1, 1, 1).AddDays(U8() | U8() << 8 | U8() << 16));
                 case 0x6A: // DECIMALN
@@ -403,7 +389,6 @@ static class Program
                     var magnitude = (double)new BigInteger(Bytes(n - 1), isUnsigned: true) / Math.Pow(10, scale);
                     return positive ? magnitude : -magnitude;
                 case 0xE7: // NVARCHAR
-                case 0xA7: // VARCHAR
                     var max = U16();
                     Bytes(5);
                     byte[] text;
@@ -420,7 +405,7 @@ static class Program
                         if (n == 0xFFFF) return null;
                         text = Bytes(n);
                     }
-                    return type == 0xE7 ? Encoding.Unicode.GetString(text) : Encoding.Latin1.GetString(text);
+                    return Encoding.Unicode.GetString(text);
                 case 0x63: // NTEXT
                     I32();
                     Bytes(5);
