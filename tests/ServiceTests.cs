@@ -81,8 +81,8 @@ namespace JalmeRel.Tests
                 new[] { data.FirstName, data.Initials, data.Gender, data.LastNamePassport, data.NamePassport, data.numberPassoirt, data.IBAN, data.HolidayTravelinsurance, data.HolidayPolisNumber });
             Assert.Equal(new DateTime?[] { new DateTime(1950, 1, 1), new DateTime(2020, 3, 1), new DateTime(2030, 3, 1) },
                 new[] { data.DateOfBirth, data.dtPassportIssues, data.dtPassportValid });
-            Assert.Equal(new[] { "Dorpsstraat", "1", "1234 AB", "Urk", "Zwolle", "jan@example.org", "factuur@example.org", "0527-123456", "06-12345678" },
-                new[] { data.AddressStreetName, data.AddressHouseNr, data.AddressZipCode, data.AddressCity, data.BillingCity, data.Email, data.BillingEmail, data.PhoneNumber, data.PhoneMobileNumber });
+            Assert.Equal(new[] { "Dorpsstraat", "1", "1234 AB", "Urk", "Kerkweg", "2", "Zwolle", "jan@example.org", "factuur@example.org", "0527-123456", "06-12345678" },
+                new[] { data.AddressStreetName, data.AddressHouseNr, data.AddressZipCode, data.AddressCity, data.BillingAddressStreetName, data.BillingAddressHouseNr, data.BillingCity, data.Email, data.BillingEmail, data.PhoneNumber, data.PhoneMobileNumber });
             Assert.Equal(new[] { "8 2 2 opvouwbaar", "1 1 1 eigen rolstoel" },
                 person.MedQuestions.Select(q => q.idQuest + " " + q.idAnswer + " " + q.idAnsType + " " + q.Text));
         }

@@ -177,14 +177,14 @@ namespace JalmeRel.Model
         /// <summary>
         /// Billing Person Street
         /// </summary>
-        [System.Runtime.Serialization.DataMemberAttribute(Order = 26)]
-         public string BillingStreetName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "BillingStreetName", Order = 26)]
+         public string BillingAddressStreetName { get; set; }
 
         /// <summary>
         /// Billing Person House Nr
         /// </summary>
-        [System.Runtime.Serialization.DataMemberAttribute(Order = 27)]
-         public string BillingHouseNr { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "BillingHouseNr", Order = 27)]
+         public string BillingAddressHouseNr { get; set; }
 
         /// <summary>
         /// Billing Person  Zip Code
@@ -195,8 +195,8 @@ namespace JalmeRel.Model
         /// <summary>
         /// Billing Person Extension Address
         /// </summary>
-        [System.Runtime.Serialization.DataMemberAttribute(Order = 29)]
-         public string BillingExtension { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "BillingExtension", Order = 29)]
+         public string BillingAddressExtension { get; set; }
 
         /// <summary>
         /// Billing Person City
@@ -387,9 +387,9 @@ namespace JalmeRel.Model
 
             // Billing street, house number and extension are also defaulted here, so no billing
             // string is left null.
-            BillingStreetName = string.Empty;
-            BillingHouseNr = string.Empty;
-            BillingExtension = string.Empty;
+            BillingAddressStreetName = string.Empty;
+            BillingAddressHouseNr = string.Empty;
+            BillingAddressExtension = string.Empty;
             // Contact name and question-form email join the rest of the contact fields as empty
             // strings.
             ContactName = string.Empty;
