@@ -85,6 +85,8 @@ namespace JalmeRel.Tests
                 new[] { data.AddressStreetName, data.AddressHouseNr, data.AddressZipCode, data.AddressCity, data.BillingAddressStreetName, data.BillingAddressHouseNr, data.BillingCity, data.Email, data.BillingEmail, data.PhoneNumber, data.PhoneMobileNumber });
             Assert.Equal(new[] { "8 2 2 opvouwbaar", "1 1 1 eigen rolstoel" },
                 person.MedQuestions.Select(q => q.idQuest + " " + q.idAnswer + " " + q.idAnsType + " " + q.Text));
+            var open = Assert.Single(Assert.Single(service.GetPersonData("2")).MedQuestions);
+            Assert.Equal(new object[] { 8, null, null }, new object[] { open.idQuest, open.idAnswer, open.idAnsType });
         }
 
         [Fact]

@@ -13,13 +13,13 @@ namespace JalmeRel.Model
         /// ID Medical Answer Type  YES, NO, N\X ; 
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
-        public int idAnsType { get; set; }
+        public int? idAnsType { get; set; }
 
         /// <summary>
         ///  Id Medical Answer
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Order = 2)]
-        public int idAnswer { get; set; }
+        public int? idAnswer { get; set; }
 
         /// <summary>
         /// Text TXT from Medical Question
