@@ -888,7 +888,7 @@ namespace JalmeRel
 
                     foreach (var item in model.MedQuestions)
                     {
-                        if (item.idAnswer != null)
+                        if (item.idAnswer != null && item.idAnswer != string.Empty)
                         {
                             JalmeRel.Data.WebReservationsMedCpr medQuestion = new WebReservationsMedCpr();
                             medQuestion.idGuidWebReservation = guidID;

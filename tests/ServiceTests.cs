@@ -143,7 +143,7 @@ namespace JalmeRel.Tests
                 'PersonData': {'Gender': 'Man', 'Initials': 'J.', 'Firstname': 'Jan', 'LastnamePassport': 'Jansen',
                     'IDAddresstype1Street': ['Dorpsstraat', '1'], 'IDAddresstype2Street': ['Kerkweg', '2'],
                     'DateOfBirth': '01-01-1950', 'dtPassportIssued': '01-03-2020', 'dtPassportValid': '01-03-2030'},
-                'MedQuestions': [{'idQuest': '1', 'idAnswer': '1', 'Text': 'eigen rolstoel'}],
+                'MedQuestions': [{'idQuest': '1', 'idAnswer': '1', 'Text': 'eigen rolstoel'}, {'idQuest': '7', 'idAnswer': ''}],
                 'WebInsurance': [{'idInsurance': '1', 'name': 'Jan', 'idGender': '1', 'dateOfBirt': '" + insuredDateOfBirth + @"',
                     'days': '8', 'totalAmount': '12.50', 'typeInsurance': 'RV'}]}").Replace('\'', '"');
         }
