@@ -5,6 +5,7 @@
 cd "$(dirname "$0")"
 run=$(mktemp -d)
 trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run"' EXIT
+[ $# -gt 0 ] && rm -f BookingLiveDb.sqlite BookingLiveDb.sqlite-wal BookingLiveDb.sqlite-shm
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll BookingLiveDb.sqlite 127.0.0.1:1433 src/Data/BookingLiveDb.sql "$@" &
 fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:9000 &
 cat > "$run/nginx.conf" <<CONF
