@@ -679,7 +679,7 @@ namespace JalmeRel
                 var serializer = new JavaScriptSerializer();
                 JalmeRel.Model.WebData.WebReservation model = serializer.Deserialize<JalmeRel.Model.WebData.WebReservation>(body);
                 var culture = CultureInfo.CurrentCulture;
-                var mc = new ZENTAVIOContextDataContext();
+                using (var mc = new ZENTAVIOContextDataContext())
                 using (TransactionScope scope = new TransactionScope())
                 {
                     Guid guidID = Guid.NewGuid();
@@ -909,7 +909,6 @@ namespace JalmeRel
                     mc.SubmitChanges();
                     scope.Complete();
                 }
-                mc.Dispose();
             }
             catch (Exception e)
             {
