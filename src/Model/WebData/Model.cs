@@ -83,6 +83,7 @@ namespace JalmeRel.Model.WebData
             IDAddresstype1Email = string.Empty;
             DateOfBirth = string.Empty;
             IBAN = string.Empty;
+            OwnerIBAN = string.Empty;
             NumberPassport = string.Empty;
             dtPassportIssued = string.Empty;
             dtPassportValid = string.Empty;
