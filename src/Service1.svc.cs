@@ -535,7 +535,7 @@ namespace JalmeRel
             {
                 try
                 {
-                    var obj = JToken.Parse(strInput);
+                    JToken.Parse(strInput);
                     return true;
                 }
                 catch (JsonReaderException jex)
@@ -634,10 +634,7 @@ namespace JalmeRel
 
             if (findPerson != null)
             {
-                string my = findPerson.AddressCity;
-                ZENTAVIOPersonData model = new ZENTAVIOPersonData();
-                model = findPerson;
-                allPersonData.PersonData = model;
+                allPersonData.PersonData = findPerson;
                 results.Add(allPersonData);
             }
 
