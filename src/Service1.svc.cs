@@ -232,11 +232,11 @@ namespace JalmeRel
                     if (ArrangementResidenceSorts != null)
                     {
 
-                        using (var reissorts = ArrangementResidenceSorts.GetEnumerator())
+                        using (var residences = ArrangementResidenceSorts.GetEnumerator())
                         {
-                            while (reissorts.MoveNext())
+                            while (residences.MoveNext())
                             {
-                                var m = reissorts.Current;
+                                var m = residences.Current;
                                 webnameResidenceSort.Add(ressort.FirstOrDefault(s => s.idResidenceSort == m.idResidenceSort).nameResidenceSort.Trim());
                             }
                         }
@@ -517,11 +517,11 @@ namespace JalmeRel
 
                 if (item.idCountry != 0)
                 {
-                    JalmeRel.Model.Country kk = new JalmeRel.Model.Country();
-                    kk.idCountry = item.idCountry;
-                    kk.internatioanlCode = item.internationalCode;
-                    kk.nameCountry = item.nameCountry;
-                    results.Add(kk);
+                    JalmeRel.Model.Country country = new JalmeRel.Model.Country();
+                    country.idCountry = item.idCountry;
+                    country.internatioanlCode = item.internationalCode;
+                    country.nameCountry = item.nameCountry;
+                    results.Add(country);
                 }
             }
             return results;
@@ -639,16 +639,16 @@ namespace JalmeRel
             }
 
             var medQuestions = new List<ZENTAVIOPersonMedQuestion>();
-            List<ZENTAVIOPersonMedQuestion> medQuestions1 = mc.ExecuteQuery<ZENTAVIOPersonMedQuestion>(@"SELECT maty.idAnsType as idAnsType, cp.idAns as idAnswer, cp.txt as Text, cp.idQuest as idQuest FROM MedCpr cp
+            List<ZENTAVIOPersonMedQuestion> foundQuestions = mc.ExecuteQuery<ZENTAVIOPersonMedQuestion>(@"SELECT maty.idAnsType as idAnsType, cp.idAns as idAnswer, cp.txt as Text, cp.idQuest as idQuest FROM MedCpr cp
                 LEFT OUTER JOIN MedQuest mq ON cp.idQuest = mq.idQuest
                 LEFT OUTER JOIN MedAns ma ON cp.idAns = ma.idAns
                 LEFT OUTER JOIN MedAnsType maty ON ma.idAnsType = maty.idAnsType
                 WHERE idcpr = '" + id.ToString() + "'ORDER BY mq.questSort"
          ).ToList();
 
-            if (medQuestions1 != null && medQuestions1.Count > 0)
+            if (foundQuestions != null && foundQuestions.Count > 0)
             {
-                foreach (var item in medQuestions1)
+                foreach (var item in foundQuestions)
                 {
                     if (item != null)
                     {
@@ -689,11 +689,11 @@ namespace JalmeRel
 
                     DateTime dtValid = DateTime.ParseExact(model.PersonData.dtPassportValid, "dd-MM-yyyy", culture);
 
-                    string insT = model.Arrangement.travelInsurance;
+                    string travelInsurance = model.Arrangement.travelInsurance;
                     string webInsuranceName = string.Empty;
                     string webInsurancePolisNumber = string.Empty;
 
-                    if (insT == "no")
+                    if (travelInsurance == "no")
                     {
                         webInsuranceName = model.Arrangement.travelInsuranceDetails[0];
                         webInsurancePolisNumber = model.Arrangement.travelInsuranceDetails[1];
@@ -814,7 +814,7 @@ namespace JalmeRel
                     }
 
 
-                    var queryJ = new JalmeRel.Data.WebArrangement()
+                    var webArrangement = new JalmeRel.Data.WebArrangement()
                     {
                         idGuidWebReservation = guidID,
                         ArrangementId = ArrangementId,
@@ -848,7 +848,7 @@ namespace JalmeRel
 
                     };
 
-                    mc.WebArrangements.InsertOnSubmit(queryJ);
+                    mc.WebArrangements.InsertOnSubmit(webArrangement);
 
 
                     foreach (var item in model.WebInsurance)
@@ -863,8 +863,8 @@ namespace JalmeRel
                                 insuranceBooking.idGender = int.Parse(item.idGender);
                             if (item.dateOfBirt != null && item.dateOfBirt != string.Empty)
                             {
-                                DateTime dateOfBIrth = DateTime.ParseExact(item.dateOfBirt, "dd-MM-yyyy", culture);
-                                insuranceBooking.dateOfBirt = dateOfBIrth;
+                                DateTime dateOfBirth = DateTime.ParseExact(item.dateOfBirt, "dd-MM-yyyy", culture);
+                                insuranceBooking.dateOfBirt = dateOfBirth;
                             }
                             if (item.days != null && item.days != string.Empty)
                                 insuranceBooking.days = int.Parse(item.days);
