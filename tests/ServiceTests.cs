@@ -6,7 +6,7 @@ using Xunit;
 namespace JalmeRel.Tests
 {
     /// <summary>
-    /// Each job through Service1 as the host calls it, on the rows of Data.sql.
+    /// Each operation of Service1 as the host calls it, on the rows of Data.sql.
     /// </summary>
     public class ServiceTests : IClassFixture<StandIn>
     {
